@@ -34,15 +34,15 @@ namespace ThemeExample
         {
             public FileTheme(String path)
             {
-                _path = path;
+                _xml = System.IO.File.ReadAllText(path);
             }
 
             public String GetInfo(String themeElementName)
             {
-                return System.IO.File.ReadAllText(_path);
+                return _xml;
             }
 
-            private readonly String _path;
+            private readonly String _xml;
         }
     }
 }
